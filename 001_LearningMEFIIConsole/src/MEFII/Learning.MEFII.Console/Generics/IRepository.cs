@@ -1,0 +1,8 @@
+namespace Learning.MEFII.Console.Generics
+{
+    public interface IRepository<T>
+          where T : class
+    {
+        T GetPerson(T person);
+    }
+}

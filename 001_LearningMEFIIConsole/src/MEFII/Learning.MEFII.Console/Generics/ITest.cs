@@ -1,0 +1,9 @@
+using System.ComponentModel.Composition;
+
+namespace Learning.MEFII.Console.Generics
+{
+    public interface ITest
+    {
+        void Run();
+    }
+}

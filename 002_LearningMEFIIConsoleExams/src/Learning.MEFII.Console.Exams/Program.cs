@@ -1,0 +1,44 @@
+using System;
+using System.ComponentModel.Composition.Hosting;
+using System.ComponentModel.Composition.Registration;
+using System.ComponentModel.Composition;
+using System.Linq;
+using System.Reflection;
+using Learning.MEFII.Console.Exams.Subjects;
+using Learning.MEFII.Console.Exams.Teaching;
+
+namespace Learning.MEFII.Console.Exams
+{
+    class Program
+    {
+        public CompositionContainer container;
+        static void Main(string[] args)
+        {
+            Program p = new Program();
+            
+            p.RegisterExports();
+
+            var lp = new Lazy<Learner>(() => new Learner(p.container.GetExportedValues<Educator>().OfType<Teacher>().First()), true);
+
+            Learner l = lp.Value;
+            Learner lInject = p.container.GetExportedValue<Learner>();
+        }
+
+        public void RegisterExports()
+        {
+            var registeredExports = new RegistrationBuilder();
+            registeredExports.ForType<Learner>().Export<Learner>();
+            registeredExports.ForTypesMatching(x => x.GetProperty("SourceMaterial") != null).Export<Exam>();
+            registeredExports.ForTypesDerivedFrom<Educator>().Export<Educator>();
+            InitializeMef(registeredExports);
+        }
+        public void InitializeMef(RegistrationBuilder registeredExports)
+        {
+            AssemblyCatalog asBuilder = new AssemblyCatalog(Assembly.GetExecutingAssembly(), registeredExports);
+            var catalog = new AggregateCatalog(asBuilder);
+            container = new CompositionContainer(catalog, CompositionOptions.DisableSilentRejection |
+                                                                CompositionOptions.IsThreadSafe);
+            AttributedModelServices.ComposeParts(container, this);
+        }
+    }
+}

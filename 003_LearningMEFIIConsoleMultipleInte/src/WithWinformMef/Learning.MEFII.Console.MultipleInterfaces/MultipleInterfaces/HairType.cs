@@ -1,0 +1,8 @@
+namespace Learning.MEFII.Console.MultipleInterfaces
+{
+    public enum HairType
+    {
+        Fur,
+        Hair
+    }
+}
