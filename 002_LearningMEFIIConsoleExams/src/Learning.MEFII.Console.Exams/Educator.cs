@@ -18,6 +18,7 @@ namespace Learning.MEFII.Console.Exams
         }
         public void Teach(Subject subject) 
         { 
+            subject.Teacher = this;
         }
     }
 }

@@ -51,6 +51,7 @@ namespace Learning.MEFII.Console.Exams
         public Learner(Teacher teacher)
         {
             this.teacher = teacher;
+            this.Teacher = teacher;
         }
     }
 }

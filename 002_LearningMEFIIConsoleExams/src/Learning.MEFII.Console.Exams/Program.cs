@@ -22,6 +22,13 @@ namespace Learning.MEFII.Console.Exams
 
             Learner l = lp.Value;
             Learner lInject = p.container.GetExportedValue<Learner>();
+
+            System.Console.WriteLine("Lazy learner's teacher: {0} {1}", l.Teacher.FirstName, l.Teacher.LastName);
+            System.Console.WriteLine("Injected learner: {0} {1} Teacher: {2} {3}", lInject.Name, lInject.LastName, lInject.Teacher.FirstName, lInject.Teacher.LastName);
+            foreach (var exam in lInject.Exams)
+            {
+                System.Console.WriteLine("Exam subject: {0}", exam.Value.Subject);
+            }
         }
 
         public void RegisterExports()

@@ -18,6 +18,7 @@ namespace Learning.MEFII.Console.ObjLifetime
             var program = new Program();
             program.RegisterExports();
             program.container.GetExportedValue<ProgramManager>().SimulateUserAction();
+            program.RunLifetimeExample();
         }
 
         public void RunLifetimeExample()

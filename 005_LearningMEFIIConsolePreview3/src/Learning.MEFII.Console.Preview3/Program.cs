@@ -15,13 +15,14 @@ namespace Learning.MEFII.Console.Preview3
             program.RegisterExports();
 
             var test = (ITest)program.container.GetExportedValue<ITest>();
+            test.Run();
         }
 		
         public void RegisterExports()
         {
             var registeredExports = new RegistrationBuilder();
-            registeredExports.OfType(typeof(PersonRepository<>)).Export(builder => builder.AsContractType(typeof(IRepository<>))).SetCreationPolicy(CreationPolicy.NonShared);
-            registeredExports.OfType((typeof(Test))).Export(builder => builder.AsContractType(typeof(ITest))).SetCreationPolicy(CreationPolicy.NonShared);
+            registeredExports.ForType(typeof(PersonRepository<>)).Export(builder => builder.AsContractType(typeof(IRepository<>))).SetCreationPolicy(CreationPolicy.NonShared);
+            registeredExports.ForType((typeof(Test))).Export(builder => builder.AsContractType(typeof(ITest))).SetCreationPolicy(CreationPolicy.NonShared);
 
             this.InitializeMef(registeredExports);
         }

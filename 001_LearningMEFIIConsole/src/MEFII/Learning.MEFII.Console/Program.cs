@@ -20,6 +20,8 @@ namespace Learning.MEFII.Console
             program.RegisterGenericExports();
             var test = program.container.GetExportedValue<ITest>();
             test.Run();
+            program.RegisterExports();
+            program.container.GetExportedValue<Test>().Run();
         }
 
         public void RegisterExports()
@@ -39,7 +41,8 @@ namespace Learning.MEFII.Console
 
             export
                 .ForType<Test>()
-                .ImportProperty<Greetings>(x => x.Greetings);
+                .ImportProperty<IGreetings>(x => x.Greetings)
+                .Export<Test>();
 
             InitializeMef(export);
         }

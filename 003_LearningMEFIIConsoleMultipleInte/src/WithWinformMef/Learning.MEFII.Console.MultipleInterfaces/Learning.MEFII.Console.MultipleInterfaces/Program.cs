@@ -36,7 +36,7 @@ namespace Learning.MEFII.Console.MultipleInterfaces
 
             registeredExports
                 .ForType<Person>()
-                .ExportInterfaces(x => x.GetInterfaces().Any(z => z.Name.StartsWith("IH")));
+                .ExportInterfaces();
 
             InitializeMef(registeredExports);
         }
