@@ -14,7 +14,7 @@ namespace Learning.MEFII.Console.Preview3
             var program = new Program();
             program.RegisterExports();
 
-            var test = (ITest)program.container.GetExportedValue<ITest>();
+            var test = program.container.GetExportedValue<ITest>();
             test.Run();
         }
 		
@@ -22,7 +22,7 @@ namespace Learning.MEFII.Console.Preview3
         {
             var registeredExports = new RegistrationBuilder();
             registeredExports.ForType(typeof(PersonRepository<>)).Export(builder => builder.AsContractType(typeof(IRepository<>))).SetCreationPolicy(CreationPolicy.NonShared);
-            registeredExports.ForType((typeof(Test))).Export(builder => builder.AsContractType(typeof(ITest))).SetCreationPolicy(CreationPolicy.NonShared);
+            registeredExports.ForType(typeof(Test)).Export(builder => builder.AsContractType(typeof(ITest))).SetCreationPolicy(CreationPolicy.NonShared);
 
             this.InitializeMef(registeredExports);
         }
