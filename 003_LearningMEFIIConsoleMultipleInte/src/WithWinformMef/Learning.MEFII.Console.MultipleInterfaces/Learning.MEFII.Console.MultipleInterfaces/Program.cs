@@ -19,8 +19,6 @@ namespace Learning.MEFII.Console.MultipleInterfaces
             Program p = new Program();
             p.RegisterExports();
 
-            var name = typeof(IHuman).Name;
-
             var human = p.container.GetExportedValue<IHuman>();
             var mammal = p.container.GetExportedValue<IMammal>();
 
