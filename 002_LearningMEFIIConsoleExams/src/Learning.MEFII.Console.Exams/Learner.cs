@@ -12,7 +12,7 @@ namespace Learning.MEFII.Console.Exams
         private string name;
         private string lastName;
         private IEnumerable<Lazy<Exam>> exams;
-        private Educator teacher2;
+        private Educator educator;
 
         public string Name { 
             get{ return name; }
@@ -28,8 +28,8 @@ namespace Learning.MEFII.Console.Exams
         }
         public Educator Teacher
         {
-            get { return teacher2; }
-            set { teacher2 = value; }
+            get { return educator; }
+            set { educator = value; }
         }
 
         public Learner(IEnumerable<Lazy<Exam>> exams){
