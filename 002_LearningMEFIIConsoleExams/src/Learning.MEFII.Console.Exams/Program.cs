@@ -41,8 +41,8 @@ namespace Learning.MEFII.Console.Exams
         }
         public void InitializeMef(RegistrationBuilder registeredExports)
         {
-            AssemblyCatalog asBuilder = new AssemblyCatalog(Assembly.GetExecutingAssembly(), registeredExports);
-            var catalog = new AggregateCatalog(asBuilder);
+            AssemblyCatalog assemblyCatalog = new AssemblyCatalog(Assembly.GetExecutingAssembly(), registeredExports);
+            var catalog = new AggregateCatalog(assemblyCatalog);
             container = new CompositionContainer(catalog, CompositionOptions.DisableSilentRejection |
                                                                 CompositionOptions.IsThreadSafe);
             AttributedModelServices.ComposeParts(container, this);
